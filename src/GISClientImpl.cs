@@ -31,13 +31,22 @@ namespace GISClientStub
             NavisionStatIntegrationServiceClient gisClient = new NavisionStatIntegrationServiceClient("basicHttpEndpoint", endpointAddress);
 
             // Credentials must be set before the first call, since the channel is opened on first
-            // use and the client is never closed here.
+            // use; the client is closed after the call, or aborted when the call fails.
             var uCrendetials =gisClient.ClientCredentials.UserName;
             uCrendetials.UserName = userName;
             uCrendetials.Password = passWord;
 
-            string result = gisClient.InvokeNavisionStatIntegration(companyIdentifier, immediateExecution, nsRequest);
-            return result;
+            try
+            {
+                string result = gisClient.InvokeNavisionStatIntegration(companyIdentifier, immediateExecution, nsRequest);
+                gisClient.Close();
+                return result;
+            }
+            catch
+            {
+                gisClient.Abort();
+                throw;
+            }
 
         }
     }
