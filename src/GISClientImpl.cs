@@ -32,9 +32,9 @@ namespace GISClientStub
 
             // Credentials must be set before the first call, since the channel is opened on first
             // use; the client is closed after the call, or aborted when the call fails.
-            var uCrendetials =gisClient.ClientCredentials.UserName;
-            uCrendetials.UserName = userName;
-            uCrendetials.Password = passWord;
+            var userCredentials =gisClient.ClientCredentials.UserName;
+            userCredentials.UserName = userName;
+            userCredentials.Password = passWord;
 
             try
             {
